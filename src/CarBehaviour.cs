@@ -8,6 +8,9 @@ public partial class CarBehaviour : MonoBehaviour
     public float turnRate = 180f;
     public float turnAmount => turnInput * turnRate;
     public bool onlyTurnWhileMoving = true;
+    private float turnInput;
+    private float moveInput;
+    private float speed;
 
     private void Update()
     {

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class FollowCameraBehaviour : MonoBehaviour
 {
+    public Transform target;
+    private Vector3 offset;
+
     private void Start()
     {
         if (target)

@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class LeanBehaviour : MonoBehaviour
 {
     public float maxAngle = 15f;
+    public CarBehaviour carBehaviour;
 
     private void Update()
     {

@@ -4,6 +4,7 @@ public partial class RumbleBehaviour : MonoBehaviour
 {
     public float amplitude = 0.04f;
     public float frequency = 30f;
+    private Vector3 initialLocationPosition;
 
     private void Start()
     {
