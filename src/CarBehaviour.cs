@@ -20,9 +20,8 @@ public partial class CarBehaviour : MonoBehaviour
         // calculate speed
         float targetSpeed = moveInput * maxSpeed;
 
-        // Rising toward the target uses acceleration, falling uses deceleration; so braking from
-        // forward and speeding up in reverse both use deceleration.
-        if (targetSpeed > speed)
+        // Speeding up either way uses acceleration; slowing down, through zero too, uses deceleration.
+        if (speed * (targetSpeed - speed) >= 0f)
             speed = Mathf.MoveTowards(speed, targetSpeed, acceleration * Time.deltaTime);
         else
             speed = Mathf.MoveTowards(speed, targetSpeed, deceleration * Time.deltaTime);

@@ -21,6 +21,16 @@ public class JobTests
     }
 
     [Fact]
+    public void DriveInReverse()
+    {
+        var car = new CarBehaviour { deceleration = 1f };
+        MonoBehaviour[] scene = { car };
+        Program.Frame(scene, -1f, 0f);
+        Program.Frame(scene, 0f, 0f);
+        Assert.Equal(-0.19f, car.transform.position.z, 0.001f);
+    }
+
+    [Fact]
     public void Follow() => Assert.Contains("camera (0.00, 5.00, -9.90)", Run("1 0\n")[0]);
 
     [Fact]
