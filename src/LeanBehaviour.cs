@@ -12,9 +12,8 @@ public partial class LeanBehaviour : MonoBehaviour
 
         Vector3 currentRotation = transform.localRotation.eulerAngles;
 
-        // turnAmount is in degrees per second, e.g. 1 × 180 × 15 = 2700, clamped to 15; any
-        // steering gives nearly full lean.
-        currentRotation.z = Mathf.Clamp(carBehaviour.turnAmount * maxAngle, -maxAngle, maxAngle);
+        // turnAmount / turnRate is the steering from -1 to 1, so full steering leans by maxAngle.
+        currentRotation.z = Mathf.Clamp(carBehaviour.turnAmount / carBehaviour.turnRate * maxAngle, -maxAngle, maxAngle);
 
         transform.localRotation = Quaternion.Euler(currentRotation);
     }

@@ -34,7 +34,7 @@ public class JobTests
     public void Follow() => Assert.Contains("camera (0.00, 5.00, -9.90)", Run("1 0\n")[0]);
 
     [Fact]
-    public void Lean() => Assert.EndsWith("(0.00, 0.00, 15.00)", Run("1 1\n")[0]);
+    public void Lean() => Assert.EndsWith("(0.00, 0.00, 7.50)", Run("1 0.5\n")[0]);
 
     [Fact]
     public void Rumble()
