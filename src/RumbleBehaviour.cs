@@ -4,12 +4,12 @@ public partial class RumbleBehaviour : MonoBehaviour
 {
     public float amplitude = 0.04f;
     public float frequency = 30f;
-    private Vector3 initialLocationPosition;
+    private Vector3 initialLocalPosition;
 
     private void Start()
     {
         // The rest position is stored once so the shake oscillates around it instead of drifting.
-        initialLocationPosition = transform.localPosition;
+        initialLocalPosition = transform.localPosition;
     }
 
     private void Update()
@@ -17,6 +17,6 @@ public partial class RumbleBehaviour : MonoBehaviour
         // The offset stays within ±amplitude, for example ±0.04 units.
         float sinValue = Mathf.Sin(Time.time * frequency) * amplitude;
 
-        transform.localPosition = initialLocationPosition + sinValue * Vector3.up;
+        transform.localPosition = initialLocalPosition + sinValue * Vector3.up;
     }
 }
